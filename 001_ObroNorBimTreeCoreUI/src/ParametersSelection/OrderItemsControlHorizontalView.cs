@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ObroNor.BimTreeCore.UI.ParametersSelection
+{
+    public partial class OrderItemsControlHorizontalView : UserControl
+    {
+         public OrderItemsControlHorizontalView()
+         {
+            // Fields and layout come from the matching XAML partial class.
+            InitializeComponent();
+         }
+    }
+}
