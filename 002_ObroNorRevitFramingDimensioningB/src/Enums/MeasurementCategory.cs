@@ -1,0 +1,8 @@
+namespace ObroNor.Revit.FramingDimensioning.BusinessLogic.Enums
+{
+    public enum MeasurementCategory
+    {
+        Horizontal,
+        Sloped
+    }
+}

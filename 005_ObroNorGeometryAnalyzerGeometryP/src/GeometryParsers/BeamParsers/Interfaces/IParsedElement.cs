@@ -1,0 +1,5 @@
+namespace ObroNor.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace ObroNor.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}
