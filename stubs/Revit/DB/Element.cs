@@ -18,6 +18,23 @@ namespace Autodesk.Revit.DB
         public string UniqueId { get; }
 
         public Document Document { get; }
+
+        /// <summary>Set by a caller playing the host.</summary>
+        public Location Location { get; set; }
+    }
+
+    public class Location
+    {
+    }
+
+    public class LocationCurve : Location
+    {
+        public LocationCurve(Curve curve)
+        {
+            Curve = curve;
+        }
+
+        public Curve Curve { get; }
     }
 
     public class ElementId
@@ -65,11 +82,35 @@ namespace Autodesk.Revit.DB
     {
     }
 
+    /// <summary>Only the identity and translations can be made here, so a transform is its origin.</summary>
     public class Transform
     {
+        private Transform(XYZ origin)
+        {
+            Origin = origin;
+        }
+
+        public static Transform Identity => new Transform(XYZ.Zero);
+
+        public static Transform CreateTranslation(XYZ vector) => new Transform(vector);
+
+        public XYZ Origin { get; }
+
+        public XYZ OfPoint(XYZ point) => point + Origin;
     }
 
     public class Plane
     {
+        private Plane(XYZ normal, XYZ origin)
+        {
+            Normal = normal.Normalize();
+            Origin = origin;
+        }
+
+        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
+
+        public XYZ Normal { get; }
+
+        public XYZ Origin { get; }
     }
 }
