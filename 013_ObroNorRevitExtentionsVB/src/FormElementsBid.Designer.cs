@@ -1,7 +1,5 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using ObroNor.Utilities;
-using Elsehemy.Windows.Forms;
 
 namespace ObroNor.Revit.Extentions.VB
 {

@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using ObroNor.Utilities;
-using Elsehemy.Windows.Forms;
 
 namespace ObroNor.Revit.Extentions.VB;
 

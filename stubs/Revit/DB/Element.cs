@@ -60,6 +60,13 @@ namespace Autodesk.Revit.DB
         internal int NextId() => ++_lastId;
     }
 
+    public class FamilySymbol : Element
+    {
+        public FamilySymbol(Document document) : base(document)
+        {
+        }
+    }
+
     public class Dimension : Element
     {
         public Dimension(Document document) : base(document)
