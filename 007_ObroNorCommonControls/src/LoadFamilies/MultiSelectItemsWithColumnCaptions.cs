@@ -19,9 +19,9 @@ namespace ObroNor.CommonControls.LoadFamilies
 
         public string DisplayColumnCaption { get; set; }
 
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             get { return _items; }
             // Adding to the list raises nothing; assign a new list to refresh bindings.

@@ -1,5 +1,7 @@
 // Stand-in for the Revit API (Autodesk.Revit.DB), the host program's library: not part of the product.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
@@ -9,7 +11,7 @@ namespace Autodesk.Revit.DB
         public Element(Document document)
         {
             Document = document;
-            Id = new ElementId(document.NextId());
+            Id = new ElementId(document.Add(this));
             UniqueId = Guid.NewGuid().ToString();
         }
 
@@ -55,9 +57,32 @@ namespace Autodesk.Revit.DB
 
     public class Document
     {
-        private int _lastId;
+        internal List<Element> Elements { get; } = new List<Element>();
 
-        internal int NextId() => ++_lastId;
+        internal int Add(Element element)
+        {
+            Elements.Add(element);
+            return Elements.Count;
+        }
+    }
+
+    public class FilteredElementCollector
+    {
+        private IEnumerable<Element> _elements;
+
+        public FilteredElementCollector(Document document)
+        {
+            _elements = document.Elements;
+        }
+
+        /// <summary>Keeps the elements of the class or a class derived from it.</summary>
+        public FilteredElementCollector OfClass(Type type)
+        {
+            _elements = _elements.Where(type.IsInstanceOfType).ToList();
+            return this;
+        }
+
+        public IList<Element> ToElements() => _elements.ToList();
     }
 
     public class FamilySymbol : Element

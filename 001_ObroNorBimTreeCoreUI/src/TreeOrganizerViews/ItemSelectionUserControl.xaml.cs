@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace ObroNor.BimTreeCore.UI.TreeOrganizerViews;
+
+/// <summary>
+///     Interaction logic for ItemSelectionUserControl.xaml
+/// </summary>
+public partial class ItemSelectionUserControl : UserControl
+{
+  public ItemSelectionUserControl()
+  {
+    InitializeComponent();
+  }
+}

@@ -1,0 +1,7 @@
+namespace ObroNor.Wpf.Styles;
+
+public enum ThemeType
+{
+  Light,
+  Dark
+}

@@ -1,0 +1,5 @@
+namespace ObroNor.Wpf.Styles;
+
+public interface IThemeResources
+{
+}

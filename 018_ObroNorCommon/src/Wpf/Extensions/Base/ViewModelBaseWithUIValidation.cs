@@ -1,0 +1,6 @@
+namespace ObroNor.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ObroNor.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}
