@@ -23,6 +23,53 @@ namespace Autodesk.Revit.DB
 
         /// <summary>Set by a caller playing the host.</summary>
         public Location Location { get; set; }
+
+        private ElementId _typeId = new ElementId(-1);
+
+        private readonly List<Parameter> _parameters = new List<Parameter>();
+
+        public ElementId GetTypeId() => _typeId;
+
+        public void ChangeTypeId(ElementId typeId)
+        {
+            _typeId = typeId;
+        }
+
+        public Parameter LookupParameter(string name) => _parameters.FirstOrDefault(p => p.Name == name);
+
+        internal void AddParameter(Parameter parameter) => _parameters.Add(parameter);
+    }
+
+    /// <summary>A parameter; making one adds it to its element, as the host would.</summary>
+    public class Parameter
+    {
+        private double _value;
+
+        public Parameter(Element element, string name)
+        {
+            Name = name;
+            element.AddParameter(this);
+        }
+
+        public string Name { get; }
+
+        public bool HasValue { get; private set; }
+
+        public double AsDouble() => _value;
+
+        public bool Set(double value)
+        {
+            _value = value;
+            HasValue = true;
+            return true;
+        }
+    }
+
+    public class ElementType : Element
+    {
+        public ElementType(Document document) : base(document)
+        {
+        }
     }
 
     public class Location
@@ -59,6 +106,8 @@ namespace Autodesk.Revit.DB
     {
         internal List<Element> Elements { get; } = new List<Element>();
 
+        public Element GetElement(ElementId id) => Elements.FirstOrDefault(e => e.Id.Equals(id));
+
         internal int Add(Element element)
         {
             Elements.Add(element);
@@ -85,7 +134,7 @@ namespace Autodesk.Revit.DB
         public IList<Element> ToElements() => _elements.ToList();
     }
 
-    public class FamilySymbol : Element
+    public class FamilySymbol : ElementType
     {
         public FamilySymbol(Document document) : base(document)
         {

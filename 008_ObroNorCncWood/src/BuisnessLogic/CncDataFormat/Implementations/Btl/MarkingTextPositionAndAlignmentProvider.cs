@@ -1,4 +1,3 @@
-using ObroNor.CncWood.BuisnessLogic.CncDataFormat.Interfaces;
 using ObroNor.Revit.FramingExtensions4D.Classes.CNC.MarkingConfig;
 using ObroNor.Revit.FramingExtensions4D.Classes.CNC.MarkingConfig.ViewModel;
 using System.Collections.Generic;

@@ -1,0 +1,5 @@
+namespace CMS.BTLx._2018._1;
+
+public class LayeredHostM
+{
+}

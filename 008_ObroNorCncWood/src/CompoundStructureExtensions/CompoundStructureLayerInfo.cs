@@ -1,0 +1,6 @@
+namespace ObroNor.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

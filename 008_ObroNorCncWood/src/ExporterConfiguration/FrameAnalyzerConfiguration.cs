@@ -1,0 +1,6 @@
+namespace ObroNor.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Tallenex.Revit.Framing4D.UI.ViewModels.FrameHostTypes
+{
+    public class HostObjectAttrbutesAndLayerInfo
+    {
+    }
+}

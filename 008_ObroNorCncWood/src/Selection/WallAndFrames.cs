@@ -1,0 +1,6 @@
+namespace ObroNor.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}

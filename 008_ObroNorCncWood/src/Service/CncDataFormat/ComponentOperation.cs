@@ -1,0 +1,5 @@
+namespace ObroNor.CncWood.Service.CncDataFormat;
+
+public class ComponentOperation
+{
+}

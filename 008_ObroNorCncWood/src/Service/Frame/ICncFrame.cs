@@ -1,0 +1,6 @@
+namespace ObroNor.CncWood.Service.Frame
+{
+    public interface ICncFrame
+    {
+    }
+}
