@@ -31,4 +31,36 @@ namespace Autodesk.Revit.DB
 
         public XYZ Direction => (GetEndPoint(1) - GetEndPoint(0)).Normalize();
     }
+
+    /// <summary>Only the identity and translations can be made here, so a transform is its origin.</summary>
+    public class Transform
+    {
+        private Transform(XYZ origin)
+        {
+            Origin = origin;
+        }
+
+        public static Transform Identity => new Transform(XYZ.Zero);
+
+        public static Transform CreateTranslation(XYZ vector) => new Transform(vector);
+
+        public XYZ Origin { get; }
+
+        public XYZ OfPoint(XYZ point) => point + Origin;
+    }
+
+    public class Plane
+    {
+        private Plane(XYZ normal, XYZ origin)
+        {
+            Normal = normal.Normalize();
+            Origin = origin;
+        }
+
+        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
+
+        public XYZ Normal { get; }
+
+        public XYZ Origin { get; }
+    }
 }

@@ -8,6 +8,10 @@ namespace Autodesk.Revit.DB
     /// <summary>A model element; making one adds it to its document, as the host would.</summary>
     public class Element
     {
+        private ElementId _typeId = new ElementId(-1);
+
+        private readonly List<Parameter> _parameters = new List<Parameter>();
+
         public Element(Document document)
         {
             Document = document;
@@ -23,10 +27,6 @@ namespace Autodesk.Revit.DB
 
         /// <summary>Set by a caller playing the host.</summary>
         public Location Location { get; set; }
-
-        private ElementId _typeId = new ElementId(-1);
-
-        private readonly List<Parameter> _parameters = new List<Parameter>();
 
         public ElementId GetTypeId() => _typeId;
 
@@ -161,37 +161,5 @@ namespace Autodesk.Revit.DB
 
     public class ReferenceArray
     {
-    }
-
-    /// <summary>Only the identity and translations can be made here, so a transform is its origin.</summary>
-    public class Transform
-    {
-        private Transform(XYZ origin)
-        {
-            Origin = origin;
-        }
-
-        public static Transform Identity => new Transform(XYZ.Zero);
-
-        public static Transform CreateTranslation(XYZ vector) => new Transform(vector);
-
-        public XYZ Origin { get; }
-
-        public XYZ OfPoint(XYZ point) => point + Origin;
-    }
-
-    public class Plane
-    {
-        private Plane(XYZ normal, XYZ origin)
-        {
-            Normal = normal.Normalize();
-            Origin = origin;
-        }
-
-        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
-
-        public XYZ Normal { get; }
-
-        public XYZ Origin { get; }
     }
 }
