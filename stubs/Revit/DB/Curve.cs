@@ -1,6 +1,4 @@
 // Stand-in for the Revit API (Autodesk.Revit.DB), the host program's library: not part of the product.
-using System;
-
 namespace Autodesk.Revit.DB
 {
     public abstract class Curve
@@ -13,12 +11,7 @@ namespace Autodesk.Revit.DB
         }
 
         /// <summary>Index 0 is the start, 1 the end; any other index throws.</summary>
-        public XYZ GetEndPoint(int index)
-        {
-            if (index != 0 && index != 1)
-                throw new ArgumentOutOfRangeException(nameof(index));
-            return _endPoints[index];
-        }
+        public XYZ GetEndPoint(int index) => _endPoints[index];
     }
 
     public class Line : Curve
