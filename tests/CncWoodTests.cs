@@ -69,7 +69,8 @@ public class CncWoodTests
     {
         var doc = new Document();
         var type = new ElementType(doc);
-        new Parameter(type, "Hole Radius").Set(0.0625);
+        var radius = new Parameter(type, "Hole Radius");
+        radius.Set(0.0625);
         var element = new Element(doc);
         element.ChangeTypeId(type.Id);
         var batch = new Ezf.Batch { Jobs = [Job("A", "1", true), Job("B", "2", false)] };
@@ -90,6 +91,10 @@ public class CncWoodTests
         new XmlSerializer(typeof(EasyFrameEzx.EasyFrameData)).Serialize(xml, ezx);
         Assert.Single(Regex.Matches(xml.ToString(), "<Diameter>1.5</Diameter>"));
         Assert.Single(Regex.Matches(xml.ToString(), "<Diameter>"));
+
+        // A 10.35 mm radius is a 0.8149606 in diameter, which rounds once to 0.81.
+        radius.Set(10.35 / 304.8);
+        Assert.Equal(0.81, EasyFrameEzx.CreateEzxFromEzfBatch(batch, wrappers.ToList()).ArrayOfEzxPart[0].Optionals.Diameter);
     }
 
     [Fact]

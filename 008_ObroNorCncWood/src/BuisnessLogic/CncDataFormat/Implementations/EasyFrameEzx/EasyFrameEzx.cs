@@ -144,12 +144,12 @@ namespace ObroNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameE
                                     // The radius is doubled to a diameter while still in API
                                     // units, before the unit conversion.
                                     optional.Diameter = width.GetParameterValueAsDoubleNotNullable() * 2;
-                                    // This converts to inches rounded to 3 decimals, then rounds
-                                    // to 2 with Math.Round's default to-even mode. For example,
-                                    // 0.8125 in becomes 0.813, then 0.81, and 0.125 becomes 0.12.
+                                    // This converts to inches rounded to 6 decimals, to drop float
+                                    // noise, then rounds to 2 with Math.Round's default to-even mode.
+                                    // For example, 0.8149606 in becomes 0.81, and 0.125 becomes 0.12.
                                     optional.Diameter = Math.Round(
                                         MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(
-                                            optional.Diameter, revitElement.E.Document, 3), 2);
+                                            optional.Diameter, revitElement.E.Document, 6), 2);
 
                                 }
                             }
