@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Text;
 using Autodesk.Revit.DB;
 using ObroNor.BimCore.Services.ElementProviders;
 using ObroNor.CommonControls.HelperClasses;
@@ -40,6 +41,8 @@ public class CommonControlsTests
             File.WriteAllText(path, JsonDeserializer<Family>.Serialize(new Family { Name = "Door", Count = 2 }));
             Assert.Equal("Door", JsonDeserializer<Family>.DeserializeJsonFromPath(path).Name);
             Assert.Equal(2, JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(path).AbsoluteUri).Count);
+            File.WriteAllText(path, "{\"Count\":4}", new UTF8Encoding(true));
+            Assert.Equal(4, JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(path).AbsoluteUri).Count);
 
             File.WriteAllText(path, "[{\"Name\":\"A\"},{\"Name\":\"B\"}]");
             Assert.Equal(new[] { "A", "B" }, JsonDeserializer<Family>.DeserializeJsonFromPathList(path).Select(f => f.Name));

@@ -24,9 +24,9 @@ namespace ObroNor.CommonControls.HelperClasses
             using (WebClient wc = new WebClient())
             {
                 var json = wc.DownloadData(url);
-                string totaljson = Encoding.UTF8.GetString(json);
+                string totaljson = Encoding.UTF8.GetString(json).TrimStart('\uFEFF');
                 // Only parse failures are caught; download errors propagate, and the bytes are
-                // always decoded as UTF-8.
+                // always decoded as UTF-8, without a leading byte order mark.
                 try
                 {
                     return JsonConvert.DeserializeObject<T>(totaljson);
