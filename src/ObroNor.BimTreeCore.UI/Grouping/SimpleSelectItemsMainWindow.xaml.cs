@@ -26,7 +26,7 @@ namespace ObroNor.BimTreeCore.UI.Grouping
             // A refused CanClose cancels the close. Close is unhooked first so CloseView, which
             // calls Close again, cannot re-enter a closing window.
             var model = (ViewModelBase)DataContext;
-            if (!((ViewModelBase)model).CanClose(null))
+            if (!model.CanClose(null))
             {
                 e.Cancel = true;
                 return;
@@ -35,10 +35,10 @@ namespace ObroNor.BimTreeCore.UI.Grouping
             model.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Setting DialogResult throws unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

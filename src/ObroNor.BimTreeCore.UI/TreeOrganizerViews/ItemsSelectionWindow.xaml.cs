@@ -28,8 +28,8 @@ public partial class ItemsSelectionWindow
   private void MainView_Loaded(object sender, RoutedEventArgs e)
   {
     WindowStateSettingsHelper.SetFormLocationByMouse(this);
-    var m = (ViewModelBase) DataContext;
-    m.ViewLoaded();
+    var model = (ViewModelBase) DataContext;
+    model.ViewLoaded();
     // Detached after the first run; Loaded fires again whenever the window re-enters the visual
     // tree.
     Loaded -= MainView_Loaded;
@@ -37,23 +37,23 @@ public partial class ItemsSelectionWindow
 
   private void ViewClosing(object sender, CancelEventArgs e)
   {
-    var m = (ViewModelBase) DataContext;
-    if (!m.CanClose(null))
+    var model = (ViewModelBase) DataContext;
+    if (!model.CanClose(null))
     {
       e.Cancel = true;
       return;
     }
 
     // Unsubscribed first so a Close raised by the view model cannot call back into this window.
-    m.Close -= CloseView;
-    m.CloseView(true);
+    model.Close -= CloseView;
+    model.CloseView(true);
   }
 
 #endregion
 
-  public void CloseView(bool b)
+  public void CloseView(bool dialogResult)
   {
-    DialogResult = b;
+    DialogResult = dialogResult;
     ((ViewModelBase) DataContext).Close -= CloseView;
     Close();
   }

@@ -29,31 +29,31 @@ public partial class TreeOrganizerMainView
   {
     WindowStateSettingsHelper.SetFormLocationByMouse(this);
     // DataContext must be a ViewModelBase; anything else throws InvalidCastException here.
-    var m = (ViewModelBase) DataContext;
-    m.ViewLoaded();
+    var model = (ViewModelBase) DataContext;
+    model.ViewLoaded();
     Loaded -= MainView_Loaded;
   }
 
   private void ViewClosing(object sender, CancelEventArgs e)
   {
-    var m = (ViewModelBase) DataContext;
+    var model = (ViewModelBase) DataContext;
     // When CanClose returns false, closing is cancelled and the window stays open.
-    if (!m.CanClose(null))
+    if (!model.CanClose(null))
     {
       e.Cancel = true;
       return;
     }
 
-    m.Close -= CloseView;
-    m.CloseView(true);
+    model.Close -= CloseView;
+    model.CloseView(true);
   }
 
 #endregion
 
-  public void CloseView(bool b)
+  public void CloseView(bool dialogResult)
   {
     // Throws unless the window was opened with ShowDialog.
-    DialogResult = b;
+    DialogResult = dialogResult;
     ((ViewModelBase) DataContext).Close -= CloseView;
     Close();
   }

@@ -21,13 +21,15 @@ public partial class TreeOrganizerMainViewWithGrouping
     InitializeComponent();
   }
 
+#endregion
+
 #region event handling
 
   private void MainView_Loaded(object sender, RoutedEventArgs e)
   {
     WindowStateSettingsHelper.SetFormLocationByMouse(this);
-    var m = (ViewModelBase) DataContext;
-    m.ViewLoaded();
+    var model = (ViewModelBase) DataContext;
+    model.ViewLoaded();
     // Detached after the first run, as Loaded can fire again when the window re-enters the visual
     // tree.
     Loaded -= MainView_Loaded;
@@ -35,27 +37,25 @@ public partial class TreeOrganizerMainViewWithGrouping
 
   private void ViewClosing(object sender, CancelEventArgs e)
   {
-    var m = (ViewModelBase) DataContext;
-    if (!m.CanClose(null))
+    var model = (ViewModelBase) DataContext;
+    if (!model.CanClose(null))
     {
       e.Cancel = true;
       return;
     }
 
-    m.Close -= CloseView;
-    m.CloseView(true);
+    model.Close -= CloseView;
+    model.CloseView(true);
   }
 
 #endregion
 
-  public void CloseView(bool b)
+  public void CloseView(bool dialogResult)
   {
     // Setting DialogResult starts closing, so ViewClosing still runs and the view model can veto
     // it.
-    DialogResult = b;
+    DialogResult = dialogResult;
     ((ViewModelBase) DataContext).Close -= CloseView;
     Close();
   }
-
-#endregion
 }

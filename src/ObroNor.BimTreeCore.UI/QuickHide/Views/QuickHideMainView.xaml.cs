@@ -28,7 +28,7 @@ namespace ObroNor.BimTreeCore.UI.QuickHide.Views
             if (bimModel.ParentView == null)
             {
                 // View Loading hasn't been yet prepared so we need to call it directly
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
             }
         }
         
@@ -36,7 +36,7 @@ namespace ObroNor.BimTreeCore.UI.QuickHide.Views
         {
             // DataContext is still null if Loaded fires before SetModel; ViewLoaded is then left
             // to SetModel.
-            if (((QuickHideRepresenterModel)DataContext) != null)
+            if (DataContext != null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
@@ -48,17 +48,17 @@ namespace ObroNor.BimTreeCore.UI.QuickHide.Views
 
         private void ViewClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var model = ((ViewModelBaseWithUIValidation)DataContext);
-            if (!((ViewModelBase)model).CanClose(null))
+            var model = (ViewModelBaseWithUIValidation)DataContext;
+            if (!model.CanClose(null))
             {
                 e.Cancel = true;
                 return;
             }
-            ((ViewModelBase)model).Close -= CloseView;
-            ((ViewModelBase)model).CloseView(true);
+            model.Close -= CloseView;
+            model.CloseView(true);
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool dialogResult)
         {
             ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
         }
