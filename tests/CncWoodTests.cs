@@ -74,7 +74,7 @@ public class CncWoodTests
         var element = new Element(doc);
         element.ChangeTypeId(type.Id);
         var batch = new Ezf.Batch { Jobs = [Job("A", "1", true), Job("B", "2", false)] };
-        var wrappers = new[] { new EasyFramePartElementWrapper { P = batch.Jobs[0].Bundles[0].BuildingComponents[0].Parts[0], E = element } };
+        var wrappers = new[] { new EasyFramePartElementWrapper { Part = batch.Jobs[0].Bundles[0].BuildingComponents[0].Parts[0], Element = element } };
 
         var ezx = EasyFrameEzx.CreateEzxFromEzfBatch(batch, wrappers.ToList());
 

@@ -92,31 +92,31 @@ namespace ObroNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameE
                     {
                         foreach (EasyFrameEzf.EasyFrameEzf.Part ezfPart in building.Parts)
                         {
-                            var ezfPointList = ezfPart.ElevationPoints
-                                               .Select(pp => new EzxPoint2d
+                            var elevationPoints = ezfPart.ElevationPoints
+                                               .Select(point => new EzxPoint2d
                                                {
-                                                   X = pp.X,
-                                                   Y = pp.Y,
+                                                   X = point.X,
+                                                   Y = point.Y,
                                                })
                                                .ToList();
 
-                            var ezfPointList2 = ezfPart.PlanviewPoints
-                                               .Select(pp => new EzxPoint2d
+                            var planviewPoints = ezfPart.PlanviewPoints
+                                               .Select(point => new EzxPoint2d
                                                {
-                                                   X = pp.X,
-                                                   Y = pp.Y,
+                                                   X = point.X,
+                                                   Y = point.Y,
                                                })
                                                .ToList();
 
-                            var ezxO = new EzxPart()
+                            var ezxPart = new EzxPart()
                             {
                                 JobName = job.JobName,
                                 PackageName = bundle.BundleName,
                                 StructureName = building.ComponentName,
                                 MaterialName = ezfPart.Material,
                                 PartTypeName = ezfPart.PartTypeName,
-                                ElevationPoints = ezfPointList,
-                                PlanviewPoints = ezfPointList2,
+                                ElevationPoints = elevationPoints,
+                                PlanviewPoints = planviewPoints,
                             };
 
 
@@ -133,30 +133,30 @@ namespace ObroNor.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrameE
 
                             // Find returns the first wrapper with an equal PartUniqueId. Any later
                             // duplicates are ignored.
-                            EasyFramePartElementWrapper revitElement = structuralElements?.Find(x => x.P.PartUniqueId == ezfPart.PartUniqueId);
+                            EasyFramePartElementWrapper revitElement = structuralElements?.Find(x => x.Part.PartUniqueId == ezfPart.PartUniqueId);
                             if (revitElement != null)
                             {
-                                Parameter width = revitElement.E.GetTypeParameter("Hole Radius");
+                                Parameter holeRadius = revitElement.Element.GetTypeParameter("Hole Radius");
                                 // Only types that carry a "Hole Radius" parameter get a diameter.
-                                if (width != null)
+                                if (holeRadius != null)
                                 {
                                     optional.SerializeDiameter = true;
                                     // The radius is doubled to a diameter while still in API
                                     // units, before the unit conversion.
-                                    optional.Diameter = width.GetParameterValueAsDoubleNotNullable() * 2;
+                                    optional.Diameter = holeRadius.GetParameterValueAsDoubleNotNullable() * 2;
                                     // This converts to inches rounded to 6 decimals, to drop float
                                     // noise, then rounds to 2 with Math.Round's default to-even mode.
                                     // For example, 0.8149606 in becomes 0.81, and 0.125 becomes 0.12.
                                     optional.Diameter = Math.Round(
                                         MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(
-                                            optional.Diameter, revitElement.E.Document, 6), 2);
+                                            optional.Diameter, revitElement.Element.Document, 6), 2);
 
                                 }
                             }
 
 
-                            ezxO.Optionals = optional;
-                            ret.ArrayOfEzxPart.Add(ezxO);
+                            ezxPart.Optionals = optional;
+                            ret.ArrayOfEzxPart.Add(ezxPart);
                         }
 
                     }
