@@ -45,10 +45,6 @@ namespace ObroNor.Revit.Extentions.VB
 
         internal const string Rule_FieldName = "Rule";
 
-        /// <summary>
-        /// The entries from "ConnectionType" onward repeat the rule parameter constants above as
-        /// literals, so renaming one of those constants means editing this list to match.
-        /// </summary>
         internal static List<string> SmartHangersRulesOrder = new List<string>
         {
             "LayoutRule",
@@ -57,11 +53,11 @@ namespace ObroNor.Revit.Extentions.VB
             "SEExtension",
             "SEExtensionOption",
             "Offset",
-            "ConnectionType",
-            "ConnectionDirection",
-            "Connect2Category",
-            "IntersectionCategory",
-            "IntersectionFamilyType"
+            ConnectionType_RuleParameterName,
+            ConnectionDirection_RuleParameterName,
+            Connect2Category_RuleParameterName,
+            IntersectionCategory_RuleParameterName,
+            IntersectionFamilyType_RuleParameterName
         };
     }
 }
