@@ -45,14 +45,12 @@ namespace ObroNor.CommonControls.HelperClasses
         public static List<T> DeserializeJsonFromPathList(string path)
         {
             string json = File.ReadAllText(path);
-            var results = JsonConvert.DeserializeObject<List<T>>(json);
-            return results;
+            return JsonConvert.DeserializeObject<List<T>>(json);
         }
         public static T DeserializeJsonFromPath(string path)
         {
             string json = File.ReadAllText(path);
-            var results = JsonConvert.DeserializeObject<T>(json);
-            return results;
+            return JsonConvert.DeserializeObject<T>(json);
         }
         public static T DeserializeJson(string json)
         {
@@ -70,7 +68,7 @@ namespace ObroNor.CommonControls.HelperClasses
         {
             try
             {
-                return Newtonsoft.Json.JsonConvert.SerializeObject(json);
+                return JsonConvert.SerializeObject(json);
             }
             catch
             {

@@ -11,11 +11,11 @@ public class CantReplaceWarningSwallower : IFailuresPreprocessor
         foreach (var failure in failureMessages)
         {
             var failureDefinitionId = failure.GetFailureDefinitionId();
-            int types = failuresAccessor.GetAttemptedResolutionTypes(failure).Count;
+            int attemptedResolutionCount = failuresAccessor.GetAttemptedResolutionTypes(failure).Count;
 
             // Any single failure with three or more attempted resolutions rolls back the whole
             // transaction.
-            if (types >= 3)
+            if (attemptedResolutionCount >= 3)
             {
                 TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
                 return FailureProcessingResult.ProceedWithRollBack;
